@@ -165,10 +165,7 @@ namespace RaspberryConnector
         {
             try
             {
-                string vs= string.Empty;
-
-                
-                return vs;
+                return string.Empty;
             }
             catch (Exception e)
             {
