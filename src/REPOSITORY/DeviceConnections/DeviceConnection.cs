@@ -93,11 +93,7 @@ namespace DeviceConnections
 
         protected void ErrorConnectingDevice(object sender, DeviceConnErrorEventArgs e)
         {
-            EventHandler<DeviceConnErrorEventArgs> handler = DeviceConnError;
-            if (handler != null)
-            {
-                handler(sender, e);
-            }
+            DeviceConnError?.Invoke(sender, e);
         }
 
         public abstract string ReadFingerPrint();
